@@ -1,4 +1,4 @@
-// Stands in for the Brimeto Precision SDK, which is not here: only the members the driver uses.
+// Stands in for the Brimeto Precision SDK: only the members the driver uses.
 using System;
 using System.Reflection;
 
@@ -13,7 +13,6 @@ namespace Brimeto.Ssi.Driver
         string LicenseName { get; }
     }
 
-    [AttributeUsage(AttributeTargets.Class)]
     public class SensorDriverAttribute(Type driverInformationType) : Attribute
     {
         public Type DriverInformationType { get; } = driverInformationType;
@@ -22,9 +21,7 @@ namespace Brimeto.Ssi.Driver
 
 namespace Brimeto.Ssi.DriverProxy.TotalStation.Windows.Bridge
 {
-    public interface IApplicationLicense
-    {
-    }
+    public interface IApplicationLicense { }
 
     public abstract class ProxyTotalStationDriver
     {
